@@ -3,9 +3,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using System.Security.Permissions;
 using System.Threading;
-using WelraVan;
 namespace WelraVan
 {
 	/// <summary>
