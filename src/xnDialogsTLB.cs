@@ -125,28 +125,7 @@ namespace WelraVan
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			// The byte array is the connection-point interface ID in Guid byte order; it matches
-			// the Guid attribute on __xnDialogs, so the first three groups are stored
-			// little-endian.
-			Guid riid = new Guid(new byte[16]
-			{
-				39,
-				84,
-				7,
-				46,
-				61,
-				115,
-				123,
-				64,
-				158,
-				227,
-				4,
-				100,
-				123,
-				57,
-				167,
-				20
-			});
+			Guid riid = typeof(__xnDialogs).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
 			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
@@ -625,27 +604,7 @@ namespace WelraVan
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			// Interface ID of the timer event source in Guid byte order; it matches the Guid
-			// attribute on __xnTimer.
-			Guid riid = new Guid(new byte[16]
-			{
-				223,
-				234,
-				166,
-				252,
-				86,
-				51,
-				45,
-				75,
-				139,
-				226,
-				216,
-				113,
-				230,
-				173,
-				201,
-				167
-			});
+			Guid riid = typeof(__xnTimer).GUID;
 			// Same lifecycle as the dialog provider: looked up on the first add, released when the
 			// last OnTimer handler is removed.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
