@@ -124,10 +124,8 @@ namespace WelraVan
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid riid = typeof(__xnDialogs).GUID;
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -147,14 +145,12 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
 					// Every add makes its own sink and its own Advise cookie, so each handler is a
 					// separate connection that is unadvised alone; a sink carries exactly one
 					// non-null delegate.
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					// The cookie is stored so that remove can pass it to Unadvise; it is only
 					// valid for this connection point.
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_WMCommandDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -221,9 +217,7 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_InitDialogDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -278,9 +272,7 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_FileChangeDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -335,9 +327,7 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_FolderChangeDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -392,9 +382,7 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_DialogOKDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -449,9 +437,7 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_TypeChangeDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -506,9 +492,7 @@ namespace WelraVan
 						Init();
 					}
 					__xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_DialogCloseDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -603,12 +587,10 @@ namespace WelraVan
 
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid riid = typeof(__xnTimer).GUID;
 			// Same lifecycle as the dialog provider: looked up on the first add, released when the
 			// last OnTimer handler is removed.
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -624,11 +606,9 @@ namespace WelraVan
 						Init();
 					}
 					__xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
-					int pdwCookie = 0;
 					// Each OnTimer handler gets its own sink and cookie, so the source calls back
 					// once per handler added.
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnTimerDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
