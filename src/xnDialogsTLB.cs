@@ -120,7 +120,7 @@ namespace WelraVan
 
 		/// <summary>
 		/// Resolves the event source's connection point and starts an empty sink list; a failing
-		/// FindConnectionPoint leaves m_ConnectionPoint unset, so the caller's Advise then fails.
+		/// FindConnectionPoint throws before either is set, and the next add tries again.
 		/// </summary>
 		private void Init()
 		{
