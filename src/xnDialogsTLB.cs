@@ -678,26 +678,26 @@ namespace WelraVan
 		edfHexRaw
 	}
 
+	/// <summary>
+	/// Values are 0, 1 and 2 in declared order and must stay in that order to match the COM
+	/// side.
+	/// </summary>
 	[Guid("619894D5-3784-4672-BB71-ECAA1797DA76")]
 	public enum EncodeFolding
 	{
-		/// <summary>
-		/// Values are 0, 1 and 2 in declared order and must stay in that order to match the COM
-		/// side.
-		/// </summary>
 		efCrLf,
 		efLf,
 		efNoFolding
 	}
 
+	/// <summary>
+	/// Several names share a value, for example HELP_CONTENTS and HELP_INDEX are both 3 and
+	/// HELP_SETCONTENTS and HELP_SETINDEX are both 5, so converting a value back to a name may
+	/// give either.
+	/// </summary>
 	[Guid("A8827ED1-CC40-4E53-9603-B4DDC4A9D110")]
 	public enum EShowHelpCommands
 	{
-		/// <summary>
-		/// Several names share a value, for example HELP_CONTENTS and HELP_INDEX are both 3 and
-		/// HELP_SETCONTENTS and HELP_SETINDEX are both 5, so converting a value back to a name may
-		/// give either.
-		/// </summary>
 		HELP_COMMAND = 0x102,
 		HELP_CONTENTS = 0x3,
 		HELP_CONTEXT = 0x1,
@@ -715,13 +715,13 @@ namespace WelraVan
 		HELP_FINDER = 0xB
 	}
 
+	/// <summary>
+	/// SW_MAXIMIZE and SW_SHOWMAXIMIZED are both 3, so ToString on that value may return either
+	/// name.
+	/// </summary>
 	[Guid("0E1C6CAC-DAA5-4768-B803-68758300A307")]
 	public enum EShowHelpWindowPos
 	{
-		/// <summary>
-		/// SW_MAXIMIZE and SW_SHOWMAXIMIZED are both 3, so ToString on that value may return either
-		/// name.
-		/// </summary>
 		SW_HIDE = 0,
 		SW_MAXIMIZE = 3,
 		SW_MINIMIZE = 6,
@@ -734,16 +734,16 @@ namespace WelraVan
 		SW_SHOWNORMAL = 1
 	}
 
+	/// <summary>
+	/// The DispIds set the order the event source dispatches by; they must not change even if
+	/// methods are reordered.
+	/// </summary>
 	[ComImport]
 	[Guid("2E075427-733D-407B-9EE3-04647B39A714")]
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface __xnDialogs
 	{
-		/// <summary>
-		/// The DispIds set the order the event source dispatches by; they must not change even if
-		/// methods are reordered.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		void WMCommand([In] int hDlg, [Out][In] ref int wParam, [Out][In] ref int lParam);
